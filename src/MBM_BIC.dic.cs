@@ -57,27 +57,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         }
         #endregion
         
-        #region Procedures Subclass
-        public class FormProcedures {
-        }
-        #endregion
-        
-        #region Functions Subclass
-        public class FormFunctions {
-        }
-        #endregion
-        
-        #region Tables Subclass
-        public class FormTables {
-        }
-        #endregion
-        
         #region Commands Accessor
-        #region Commands Subclass
-        public class FormCommands {
-        }
-        #endregion
-        
         #region Form's accessors
         
         #region Procedures Accessor
@@ -85,8 +65,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
         {
             get {
                 // The holder objects are created with the form and never replaced, so each
-                // accessor returns the same object for the form's lifetime. The holder classes
-                // declare no members.
+                // accessor returns the same object for the form's lifetime.
                 return procedures;
             }
         }

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)((string)(null)));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             /// </summary>
             public string Invoke(FieldReadOnly<short> inParam1) {
                 Argument[] args = new Argument[2];
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)((string)(null)));
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = root.PrimitiveToArgument(inParam1);
                 WrappedScript.Invoke(args, InvokeOptions.None);

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Applications;
-using Application = Microsoft.Dexterity.Applications.Application;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 	public partial class MppPrintAndPostForm : FormProxy, IDisposable {
@@ -38,8 +36,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public void Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<System.Int16> inParam2) {
 				Argument[] procArgs = new Argument[2];
-				procArgs[0] = this.root.PrimitiveToArgument(inParam1);
-				procArgs[1] = this.root.PrimitiveToArgument(inParam2);
+				procArgs[0] = root.PrimitiveToArgument(inParam1);
+				procArgs[1] = root.PrimitiveToArgument(inParam2);
 
 				// This runs the procedure synchronously. Attached BeforeOriginal and AfterOriginal
 				// handlers fire around it during this call.
@@ -451,11 +449,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 			public void Invoke(FieldReadOnly<string> inParam1, ref Field<System.Int16> outParam2) {
 				Argument[] procArgs = new Argument[2];
-				procArgs[0] = this.root.PrimitiveToArgument(inParam1);
+				procArgs[0] = root.PrimitiveToArgument(inParam1);
 				// The out parameter is still sent in as an argument, because Dexterity fills the
 				// slot it is given. Its value on entry is what handlers see as outParam2 before
 				// the original runs.
-				procArgs[1] = this.root.PrimitiveToArgument(outParam2);
+				procArgs[1] = root.PrimitiveToArgument(outParam2);
 
 				WrappedScript.Invoke(procArgs);
 
@@ -538,15 +536,15 @@ outParam2 = (System.Int16)var1;
 				Argument[] procArgs = new Argument[6];
 				// Argument order must match the procedure's parameter list. Slot 0 is the flag,
 				// slots 1 to 4 are single strings and slot 5 is the array.
-				procArgs[0] = this.root.PrimitiveToArgument(inoutParam1);
-				procArgs[1] = this.root.PrimitiveToArgument(inParam2);
-				procArgs[2] = this.root.PrimitiveToArgument(inParam3);
-				procArgs[3] = this.root.PrimitiveToArgument(inParam4);
-				procArgs[4] = this.root.PrimitiveToArgument(inParam5);
+				procArgs[0] = root.PrimitiveToArgument(inoutParam1);
+				procArgs[1] = root.PrimitiveToArgument(inParam2);
+				procArgs[2] = root.PrimitiveToArgument(inParam3);
+				procArgs[3] = root.PrimitiveToArgument(inParam4);
+				procArgs[4] = root.PrimitiveToArgument(inParam5);
 				// The procedure takes exactly five strings for this array parameter. Any other
 				// length throws ArgumentException named "inParam6" before WrappedScript runs.
 				if (5 != inParam6.Length) { throw new System.ArgumentException(Localizer.GetFormattedString("Array {0} has a different length then expected. Expected length is {1}.", "inParam6", "5"), "inParam6"); }
-				procArgs[5] = this.root.ArrayOfPrimitivesToArgument(inParam6);
+				procArgs[5] = root.ArrayOfPrimitivesToArgument(inParam6);
 
 				WrappedScript.Invoke(procArgs);
 
