@@ -1,5 +1,5 @@
 // Stand-in for the host runtime: table buffers, composite values, proxies' bases and the other
-// small host types the proxies use.
+// small host types the proxies use; and for the core dictionary's NoteObjectCompositeWithFullEvents.
 namespace Microsoft.Dexterity.Bridge
 {
     using System;
