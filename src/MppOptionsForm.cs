@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				// Handlers attached here are registered with AttachType.Before, so they are raised
-				// ahead of the wrapped procedure's own script. The After event at 252 uses
+				// ahead of the wrapped procedure's own script. The After event below uses
 				// AttachType.After, so its handlers are raised once that script has run.
 				add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 				remove { base.RemoveEventHandler(value); }
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 			public void Invoke(MppUserOptionsTable inoutParam1) {
 				// Exactly one argument is passed, the caller's table turned into an Argument. Its
-				// position must match the one read back at 288.
+				// position must match the one read back in InvokeEventArgs.
 				var args = new Argument[1];
 				args[0] = inoutParam1.ToArgument();
 				this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

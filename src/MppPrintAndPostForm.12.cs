@@ -10,14 +10,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke() {
 				// The script takes no inputs, so the single slot is only the return value.
 				Argument[] args = new Argument[1];
-				Field<bool> inParam1 = false;
-				args[0] = root.PrimitiveToArgument<bool>(inParam1);
+				Field<bool> result = false;
+				args[0] = root.PrimitiveToArgument<bool>(result);
 				WrappedScript.Invoke(args);
 				// An anchored field is already kept in sync by the bridge. Only an unanchored
 				// local needs the result copied back from the return slot, or the caller would get
 				// the initial false.
-				if (!inParam1.IsAnchored) inParam1.Value = (bool)args[0].Value;
-				return inParam1;
+				if (!result.IsAnchored) result.Value = (bool)args[0].Value;
+				return result;
 			}
 			
 			#region Invoke events

@@ -23,12 +23,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             public void Invoke(ref bool inoutParam1, string inParam2, string inParam3, string inParam4, string inParam5, string[] inParam6)
             {
                 Bridge.Field<bool> __inoutParam1 = (Bridge.Field<bool>)inoutParam1;
-                Bridge.FieldReadOnly<string> __inParam1 = (Bridge.FieldReadOnly<string>)inParam2;
-                Bridge.FieldReadOnly<string> __inParam2 = (Bridge.FieldReadOnly<string>)inParam3;
-                Bridge.FieldReadOnly<string> __inParam3 = (Bridge.FieldReadOnly<string>)inParam4;
-                Bridge.FieldReadOnly<string> __inParam4 = (Bridge.FieldReadOnly<string>)inParam5;
-                Bridge.FieldArrayReadOnly<string> __inParam5 = (Bridge.FieldArrayReadOnly<string>)inParam6;
-                Invoke(ref __inoutParam1, __inParam1, __inParam2, __inParam3, __inParam4, __inParam5);
+                Bridge.FieldReadOnly<string> __inParam2 = (Bridge.FieldReadOnly<string>)inParam2;
+                Bridge.FieldReadOnly<string> __inParam3 = (Bridge.FieldReadOnly<string>)inParam3;
+                Bridge.FieldReadOnly<string> __inParam4 = (Bridge.FieldReadOnly<string>)inParam4;
+                Bridge.FieldReadOnly<string> __inParam5 = (Bridge.FieldReadOnly<string>)inParam5;
+                Bridge.FieldArrayReadOnly<string> __inParam6 = (Bridge.FieldArrayReadOnly<string>)inParam6;
+                Invoke(ref __inoutParam1, __inParam2, __inParam3, __inParam4, __inParam5, __inParam6);
                 // Copies the value the script left in the in/out field back into the caller's
                 // variable. Without this step, a change made by the script to the flag would be
                 // lost.

@@ -285,8 +285,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 					}
 				}
 				/// <summary>
-				/// This is the only wrapper here with both a field overload and a plain Int16
-				/// overload of Invoke.
+				/// It has both a field overload and a plain Int16 overload of Invoke.
 				/// </summary>
 				[OriginalNameAttribute("ValidateBatch_Per_Phase")]
 				public ValidateBatchPerPhaseProcedure ValidateBatchPerPhase
