@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 __args[3] = root.PrimitiveToArgument(inoutOptionalParam3);
                 // The second argument, 0, is passed straight to the script runtime, and this
                 // wrapper gives it no meaning of its own.
-                WrappedScript.Invoke(__args, 0);
+                WrappedScript.Invoke(__args, InvokeOptions.None);
                 // Values are copied back only into fields that are not anchored. An anchored field
                 // is left exactly as the caller passed it, so any new value the script wrote to
                 // that slot is not read back here.
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 Field<bool> __result = false;
                 __args[0] = root.PrimitiveToArgument(__result);
                 __args[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(__args, 0);
+                this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 // Only the result is read back, because the single parameter is input only.
                 if (!__result.IsAnchored) __result.Value = (bool)__args[0].Value;
 
@@ -530,7 +530,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 Field<bool> __result = false;
                 __args[0] = root.PrimitiveToArgument(__result);
                 __args[1] = root.PrimitiveToArgument(inParam1);
-                this.WrappedScript.Invoke(__args, 0);
+                this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 if (!__result.IsAnchored) __result.Value = (bool)__args[0].Value;
 
                 return __result;
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 __args[0] = root.PrimitiveToArgument(__result);
                 __args[1] = root.PrimitiveToArgument(inParam1);
                 __args[2] = root.PrimitiveToArgument(inOptionalParam2);
-                this.WrappedScript.Invoke(__args, 0);
+                this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 // A result that is still unanchored is refreshed from slot 0, and it stays 0
                 // unless the script sets it.
                 if (!__result.IsAnchored) __result.Value = (short)__args[0].Value;
@@ -749,7 +749,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 Field<short> __result = (short)0;
                 __args[0] = root.PrimitiveToArgument(__result);
                 __args[1] = root.PrimitiveToArgument(inOptionalParam1);
-                this.WrappedScript.Invoke(__args, 0);
+                this.WrappedScript.Invoke(__args, InvokeOptions.None);
                 if (!__result.IsAnchored) __result.Value = (short)__args[0].Value;
 
                 return __result;
