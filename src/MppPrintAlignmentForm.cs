@@ -351,15 +351,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> inParam1) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments;
                 arguments = new Microsoft.Dexterity.Bridge.Argument[2];
-                Microsoft.Dexterity.Bridge.Field<string> result_1;
-                result_1 = ((string)(null));
-                arguments[0] = root.PrimitiveToArgument<string>(result_1);
+                Microsoft.Dexterity.Bridge.Field<string> result;
+                result = ((string)(null));
+                arguments[0] = root.PrimitiveToArgument<string>(result);
                 arguments[1] = root.PrimitiveToArgument<string>(inParam1);
                 this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoEvents);
-                if ((result_1.IsAnchored == false)) {
-                    result_1.Value = ((string)(arguments[0].Value));
+                if ((result.IsAnchored == false)) {
+                    result.Value = ((string)(arguments[0].Value));
                 }
-                return result_1;
+                return result;
             }
             
             /// <summary>
@@ -469,14 +469,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
             public bool Invoke() {
                 Microsoft.Dexterity.Bridge.Argument[] arguments;
                 arguments = new Microsoft.Dexterity.Bridge.Argument[1];
-                Microsoft.Dexterity.Bridge.Field<bool> result_1;
-                result_1 = (bool)false;
-                arguments[0] = root.PrimitiveToArgument<bool>(result_1);
+                Microsoft.Dexterity.Bridge.Field<bool> result;
+                result = false;
+                arguments[0] = root.PrimitiveToArgument<bool>(result);
                 this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.NoEvents);
-                if ((result_1.IsAnchored == false)) {
-                    result_1.Value = ((bool)(arguments[0].Value));
+                if ((result.IsAnchored == false)) {
+                    result.Value = ((bool)(arguments[0].Value));
                 }
-                return result_1;
+                return result;
             }
             
             /// <summary>

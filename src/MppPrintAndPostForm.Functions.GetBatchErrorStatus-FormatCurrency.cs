@@ -1109,8 +1109,8 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// The string overload wraps plain values in fields so that callers can skip the
 				// Dexterity field types. Its out value is seeded with string.Empty, so a caller
 				// who ignores it still sees a non-null string if the script leaves it alone.
-				FieldReadOnly<string> inParam1Local = (FieldReadOnly<string>)inParam1;
-				FieldReadOnly<string> inParam2Local = (FieldReadOnly<string>)inParam2;
+				FieldReadOnly<string> inParam1Local = inParam1;
+				FieldReadOnly<string> inParam2Local = inParam2;
 				Field<string> outOptionalParam3Local = (Field<string>)string.Empty;
 				bool result = Invoke(inParam1Local, inParam2Local, ref outOptionalParam3Local);
 				// The out value is read only after the inner Invoke has copied the script's output

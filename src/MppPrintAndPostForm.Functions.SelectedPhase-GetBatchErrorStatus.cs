@@ -132,11 +132,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // The cast cannot fail for handlers added through the typed events above. Only
                 // InvokeEventHandler delegates reach AddEventHandler.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // A fresh event-data object is built for each handler call. Each handler therefore
                 // sees the argument values as they stand when it runs, including changes made by
                 // earlier handlers.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -276,10 +276,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // Handlers come only from the typed events, so this cast matches the delegate
                 // type.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // Each handler gets its own event-data object, built from the current argument
                 // values.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -394,10 +394,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // The cast holds because only InvokeEventHandler delegates are registered through
                 // the events.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // Each handler sees a new event-data object that reflects the arguments at that
                 // moment.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -616,9 +616,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 // The cast is valid because the typed events are the only way handlers get
                 // registered.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // A new event-data object is built for each handler from the current arguments.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -837,9 +837,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
             {
                 // The cast is valid for any handler added through the typed events.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // Each handler gets a fresh event-data object built from the current arguments.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>
@@ -986,9 +986,9 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler)
             {
                 // The cast holds because only InvokeEventHandler delegates reach the base class.
-                InvokeEventHandler temp = (InvokeEventHandler)(object)handler;
+                InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 // A new event-data object is built for each handler call.
-                temp(this, new InvokeEventArgs(args, returnValue));
+                typedHandler(this, new InvokeEventArgs(args, returnValue));
             }
 
             /// <summary>

@@ -22,12 +22,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             public void Invoke(ref bool inoutParam1, string inParam2, string inParam3, string inParam4, string inParam5, string[] inParam6)
             {
-                Bridge.Field<bool> __inoutParam1 = (Bridge.Field<bool>)inoutParam1;
-                Bridge.FieldReadOnly<string> __inParam2 = (Bridge.FieldReadOnly<string>)inParam2;
-                Bridge.FieldReadOnly<string> __inParam3 = (Bridge.FieldReadOnly<string>)inParam3;
-                Bridge.FieldReadOnly<string> __inParam4 = (Bridge.FieldReadOnly<string>)inParam4;
-                Bridge.FieldReadOnly<string> __inParam5 = (Bridge.FieldReadOnly<string>)inParam5;
-                Bridge.FieldArrayReadOnly<string> __inParam6 = (Bridge.FieldArrayReadOnly<string>)inParam6;
+                Bridge.Field<bool> __inoutParam1 = inoutParam1;
+                Bridge.FieldReadOnly<string> __inParam2 = inParam2;
+                Bridge.FieldReadOnly<string> __inParam3 = inParam3;
+                Bridge.FieldReadOnly<string> __inParam4 = inParam4;
+                Bridge.FieldReadOnly<string> __inParam5 = inParam5;
+                Bridge.FieldArrayReadOnly<string> __inParam6 = inParam6;
                 Invoke(ref __inoutParam1, __inParam2, __inParam3, __inParam4, __inParam5, __inParam6);
                 // Copies the value the script left in the in/out field back into the caller's
                 // variable. Without this step, a change made by the script to the flag would be
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             /// </summary>
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["AutoBatchPrintEditList"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["AutoBatchPrintEditList"]; }
             }
 
             [CLSCompliant(false)]
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Manage_ProcessComplete_Message"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Manage_ProcessComplete_Message"]; }
             }
 
             [CLSCompliant(false)]
@@ -323,7 +323,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_Post"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_Post"]; }
             }
 
             [CLSCompliant(false)]
@@ -472,7 +472,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_Print"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_Print"]; }
             }
 
             [CLSCompliant(false)]
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_SelectPayments"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Drive_UI_SelectPayments"]; }
             }
 
             [CLSCompliant(false)]
@@ -772,7 +772,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 
             protected override Bridge.Script WrappedScript
             {
-                get { return (Bridge.Script)root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_Batch_ListView"]; }
+                get { return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["Populate_Batch_ListView"]; }
             }
 
             [CLSCompliant(false)]

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                     // Each access walks the form, window, scrolling window and field collections
                     // by name. The names must match the dictionary exactly, including spacing and
                     // the "(L)" prefix, or the lookup fails at run time.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Batch Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Number"];
                 } // get
             } // BatchNumber
             
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Company Name"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company Name"];
                 } // get
             } // CompanyName
             
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Checkbook ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Checkbook ID"];
                 } // get
             } // CheckbookId
             
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["(L) PaymentType"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) PaymentType"];
                 } // get
             } // LocalPaymentType
             
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Document Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Document Date"];
                 } // get
             } // DocumentDate
             
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["GL Posting Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["GL Posting Date"];
                 } // get
             } // GlPostingDate
             
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Number Of TRX"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<int>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Number Of TRX"];
                 } // get
             } // NumberOfTrx
             
@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Batch Total"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Total"];
                 } // get
             } // BatchTotal
             
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["MPP_Batch_Status_Desc"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status_Desc"];
                 } // get
             } // MppBatchStatusDesc
             
@@ -98,7 +98,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Intercompany ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Intercompany ID"];
                 } // get
             } // IntercompanyId
             
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     // The bool type must match the field's dictionary type; a mismatch makes this
                     // cast throw when the property is read.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Marked To Process"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Marked To Process"];
                 } // get
             } // MarkedToProcess
             
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     // Company ID is a short here while Intercompany ID is a string, so the two are
                     // not interchangeable keys.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Company ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Company ID"];
                 } // get
             } // CompanyId
             
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["Batch Source"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["Batch Source"];
                 } // get
             } // BatchSource
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["MPP_Batch_Status"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["MPP_Batch_Status"];
                 } // get
             } // MppBatchStatus
             
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     // This is a list field, not a plain value field, so it is cast to
                     // SingleSelectList and its value is the selected item's short index.
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["(L) VS_Status"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<short>)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) VS_Status"];
                 } // get
             } // LocalVsStatus
             
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     // A push button field carries no value; it is exposed so handlers can attach
                     // to its events.
-                    return (Microsoft.Dexterity.Bridge.PushButton)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.ScrollingWindow>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Windows)["Main"].ScrollingWindows)["BatchScroll"].Fields)["(L) ToolTip"];
+                    return (Microsoft.Dexterity.Bridge.PushButton)root.Dictionary.Forms["MPP_PrintAndPost"].Windows["Main"].ScrollingWindows["BatchScroll"].Fields["(L) ToolTip"];
                 } // get
             } // LocalToolTip
             #endregion Fields
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 {
                     // The script is looked up by name on every access, so renaming the form or
                     // procedure in the dictionary breaks this at run time, not at compile time.
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Procedures)["CheckJournalSettings"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["CheckJournalSettings"];
                 } // get
             } // WrappedScript
             
@@ -404,7 +404,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Procedures)["AutoBatchBuildBatch"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["AutoBatchBuildBatch"];
                 } // get
             } // WrappedScript
             
@@ -535,7 +535,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Procedures)["BUILD_BATCH_Build_MPP_Company_Batches_Table"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["BUILD_BATCH_Build_MPP_Company_Batches_Table"];
                 } // get
             } // WrappedScript
             
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
             {
                 get
                 {
-                    return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["MPP_PrintAndPost"].Procedures)["BUILD_BATCH_Remove_Unprocessing_Batches"];
+                    return root.Dictionary.Forms["MPP_PrintAndPost"].Procedures["BUILD_BATCH_Remove_Unprocessing_Batches"];
                 } // get
             } // WrappedScript
             
