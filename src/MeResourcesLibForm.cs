@@ -183,13 +183,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public void Invoke(short inParam1, string inParam2, short inParam3, string inParam4, ref FrmStatusObjCompositeData inoutParam5)
 			{
-				FieldReadOnly<short> tmp1 = (FieldReadOnly<short>) inParam1;					 
-				FieldReadOnly<string> tmp2 = (FieldReadOnly<string>) inParam2;					 
-				FieldReadOnly<short> tmp3 = (FieldReadOnly<short>) inParam3;					 
-				FieldReadOnly<string> tmp4 = (FieldReadOnly<string>) inParam4;					 
-				FrmStatusObjComposite tmp5 = (FrmStatusObjComposite)inoutParam5;
-				Invoke(tmp1, tmp2, tmp3, tmp4, ref tmp5);
-				inoutParam5 = (FrmStatusObjCompositeData)tmp5;
+				FieldReadOnly<short> __inParam1 = inParam1;					 
+				FieldReadOnly<string> __inParam2 = inParam2;					 
+				FieldReadOnly<short> __inParam3 = inParam3;					 
+				FieldReadOnly<string> __inParam4 = inParam4;					 
+				FrmStatusObjComposite __inoutParam5 = (FrmStatusObjComposite)inoutParam5;
+				Invoke(__inParam1, __inParam2, __inParam3, __inParam4, ref __inoutParam5);
+				inoutParam5 = (FrmStatusObjCompositeData)__inoutParam5;
 			}
 			
 			#endregion Invokes
@@ -291,11 +291,11 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public void Invoke(string inParam1, ref ChkbookStatusObjCompositeData inoutParam2, short inOptionalParam3)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				ChkbookStatusObjComposite tmp2 = (ChkbookStatusObjComposite)inoutParam2;				 
-				FieldReadOnly<short> tmp3 = (FieldReadOnly<short>) inOptionalParam3;
-				Invoke(tmp1, ref tmp2, tmp3);
-				inoutParam2 = (ChkbookStatusObjCompositeData)tmp2;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				ChkbookStatusObjComposite __inoutParam2 = (ChkbookStatusObjComposite)inoutParam2;				 
+				FieldReadOnly<short> __inOptionalParam3 = inOptionalParam3;
+				Invoke(__inParam1, ref __inoutParam2, __inOptionalParam3);
+				inoutParam2 = (ChkbookStatusObjCompositeData)__inoutParam2;
 			}
 			
 			#endregion Invokes
@@ -398,12 +398,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			
 			public void Invoke(string inParam1, string inParam2, ref BatchDataObjCompositeData inoutParam3, short inOptionalParam4)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				FieldReadOnly<string> tmp2 = (FieldReadOnly<string>) inParam2;					 
-				BatchDataObjComposite tmp3 = (BatchDataObjComposite)inoutParam3;					 
-				FieldReadOnly<short> tmp4 = (FieldReadOnly<short>) inOptionalParam4;
-				Invoke(tmp1, tmp2, ref tmp3, tmp4);
-				inoutParam3 = (BatchDataObjCompositeData)tmp3;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				FieldReadOnly<string> __inParam2 = inParam2;					 
+				BatchDataObjComposite __inoutParam3 = (BatchDataObjComposite)inoutParam3;					 
+				FieldReadOnly<short> __inOptionalParam4 = inOptionalParam4;
+				Invoke(__inParam1, __inParam2, ref __inoutParam3, __inOptionalParam4);
+				inoutParam3 = (BatchDataObjCompositeData)__inoutParam3;
 			}
 			
 			#endregion Invokes
@@ -496,10 +496,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			
 			public void Invoke(ref BatchDataObjCompositeData inoutParam1, short inOptionalParam2)
 			{
-				BatchDataObjComposite tmp1 = (BatchDataObjComposite)inoutParam1;				 
-				FieldReadOnly<short> tmp2 = (FieldReadOnly<short>) inOptionalParam2;
-				Invoke(ref tmp1, tmp2);
-				inoutParam1 = (BatchDataObjCompositeData)tmp1;
+				BatchDataObjComposite __inoutParam1 = (BatchDataObjComposite)inoutParam1;				 
+				FieldReadOnly<short> __inOptionalParam2 = inOptionalParam2;
+				Invoke(ref __inoutParam1, __inOptionalParam2);
+				inoutParam1 = (BatchDataObjCompositeData)__inoutParam1;
 			}
 			
 			#endregion Invokes
@@ -665,20 +665,20 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public void Invoke(short inParam1, short inParam2, string inParam3, DateTime inParam4, out short outParam5, out bool outParam6, out short outParam7, out short outParam8, bool inOptionalParam9)
 			{
-				FieldReadOnly<short> tmp1 = (FieldReadOnly<short>) inParam1;					 
-				FieldReadOnly<short> tmp2 = (FieldReadOnly<short>) inParam2;					 
-				FieldReadOnly<string> tmp3 = (FieldReadOnly<string>) inParam3;					 
-				FieldReadOnly<DateTime> tmp4 = (FieldReadOnly<DateTime>) inParam4;					 
-				Field<short> tmp5 = (short) 0;					 
-				Field<bool> tmp6 = (bool) false;					 
-				Field<short> tmp7 = (short) 0;					 
-				Field<short> tmp8 = (short) 0;					 
-				FieldReadOnly<bool> tmp9 = (FieldReadOnly<bool>) inOptionalParam9;
-				Invoke(tmp1, tmp2, tmp3, tmp4, ref tmp5, ref tmp6, ref tmp7, ref tmp8, tmp9);
-				outParam5 = (short)tmp5;
-				outParam6 = (bool)tmp6;
-				outParam7 = (short)tmp7;
-				outParam8 = (short)tmp8;
+				FieldReadOnly<short> __inParam1 = inParam1;					 
+				FieldReadOnly<short> __inParam2 = inParam2;					 
+				FieldReadOnly<string> __inParam3 = inParam3;					 
+				FieldReadOnly<DateTime> __inParam4 = inParam4;					 
+				Field<short> __outParam5 = (short) 0;					 
+				Field<bool> __outParam6 = false;					 
+				Field<short> __outParam7 = (short) 0;					 
+				Field<short> __outParam8 = (short) 0;					 
+				FieldReadOnly<bool> __inOptionalParam9 = inOptionalParam9;
+				Invoke(__inParam1, __inParam2, __inParam3, __inParam4, ref __outParam5, ref __outParam6, ref __outParam7, ref __outParam8, __inOptionalParam9);
+				outParam5 = (short)__outParam5;
+				outParam6 = (bool)__outParam6;
+				outParam7 = (short)__outParam7;
+				outParam8 = (short)__outParam8;
 			}
 			
 			#endregion Invokes
@@ -701,7 +701,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			protected internal FormProcedures() { }
 			
 			/// <summary>
-			/// Gets singlton instance of GetFormStatusProcedure
+			/// Gets singleton instance of GetFormStatusProcedure
 			/// </summary>
 			[OriginalName("GetFormStatus")]
 			public MeResourcesLibForm.GetFormStatusProcedure GetFormStatus
@@ -710,7 +710,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 
 			/// <summary>
-			/// Gets singlton instance of GetCheckbookStatusProcedure
+			/// Gets singleton instance of GetCheckbookStatusProcedure
 			/// </summary>
 			[OriginalName("GetCheckbookStatus")]
 			public MeResourcesLibForm.GetCheckbookStatusProcedure GetCheckbookStatus
@@ -719,7 +719,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 
 			/// <summary>
-			/// Gets singlton instance of GetBatchInfoProcedure
+			/// Gets singleton instance of GetBatchInfoProcedure
 			/// </summary>
 			[OriginalName("GetBatchInfo")]
 			public MeResourcesLibForm.GetBatchInfoProcedure GetBatchInfo
@@ -728,7 +728,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 
 			/// <summary>
-			/// Gets singlton instance of SetBatchStatusProcedure
+			/// Gets singleton instance of SetBatchStatusProcedure
 			/// </summary>
 			[OriginalName("SetBatchStatus")]
 			public MeResourcesLibForm.SetBatchStatusProcedure SetBatchStatus
@@ -737,7 +737,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			}
 
 			/// <summary>
-			/// Gets singlton instance of GlCalcPeriodProcedure
+			/// Gets singleton instance of GlCalcPeriodProcedure
 			/// </summary>
 			[OriginalName("glCalcPeriod")]
 			public MeResourcesLibForm.GlCalcPeriodProcedure GlCalcPeriod
@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				Argument[] args = new Argument[3];
 				// The result starts as false. That value is returned when the field stays detached
 				// and the script does not change slot 0.
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -931,7 +931,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1023,7 +1023,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1115,7 +1115,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inOptionalParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -1207,7 +1207,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1333,12 +1333,12 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public string Invoke(string inParam1, ref ChkbookStatusObjCompositeData inoutParam2, short inOptionalParam3)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				ChkbookStatusObjComposite tmp2 = (ChkbookStatusObjComposite)inoutParam2;					 
-				FieldReadOnly<short> tmp3 = (FieldReadOnly<short>) inOptionalParam3;
-				string tmp4 = Invoke(tmp1, ref tmp2, tmp3);
-				inoutParam2 = (ChkbookStatusObjCompositeData)tmp2;
-				return tmp4;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				ChkbookStatusObjComposite __inoutParam2 = (ChkbookStatusObjComposite)inoutParam2;					 
+				FieldReadOnly<short> __inOptionalParam3 = inOptionalParam3;
+				string __result = Invoke(__inParam1, ref __inoutParam2, __inOptionalParam3);
+				inoutParam2 = (ChkbookStatusObjCompositeData)__inoutParam2;
+				return __result;
 			}
 			#endregion Invokes
 			#region Delegates
@@ -1476,7 +1476,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 				// out values sit at 3 through 8 and are read back from those same indices after
 				// the call.
 				Argument[] args = new Argument[9];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -1520,22 +1520,22 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public bool Invoke(string inParam1, short inOptionalParam2, out bool outOptionalParam3, out bool outOptionalParam4, out bool outOptionalParam5, out string outOptionalParam6, out string outOptionalParam7, out string outOptionalParam8)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				FieldReadOnly<short> tmp2 = (FieldReadOnly<short>) inOptionalParam2;					 
-				Field<bool> tmp3 = (bool) false;					 
-				Field<bool> tmp4 = (bool) false;					 
-				Field<bool> tmp5 = (bool) false;					 
-				Field<string> tmp6 = string.Empty;					 
-				Field<string> tmp7 = string.Empty;					 
-				Field<string> tmp8 = string.Empty;
-				bool tmp9 = Invoke(tmp1, tmp2, ref tmp3, ref tmp4, ref tmp5, ref tmp6, ref tmp7, ref tmp8);
-				outOptionalParam3 = (bool)tmp3;
-				outOptionalParam4 = (bool)tmp4;
-				outOptionalParam5 = (bool)tmp5;
-				outOptionalParam6 = (string)tmp6;
-				outOptionalParam7 = (string)tmp7;
-				outOptionalParam8 = (string)tmp8;
-				return tmp9;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				FieldReadOnly<short> __inOptionalParam2 = inOptionalParam2;					 
+				Field<bool> __outOptionalParam3 = false;					 
+				Field<bool> __outOptionalParam4 = false;					 
+				Field<bool> __outOptionalParam5 = false;					 
+				Field<string> __outOptionalParam6 = string.Empty;					 
+				Field<string> __outOptionalParam7 = string.Empty;					 
+				Field<string> __outOptionalParam8 = string.Empty;
+				bool __result = Invoke(__inParam1, __inOptionalParam2, ref __outOptionalParam3, ref __outOptionalParam4, ref __outOptionalParam5, ref __outOptionalParam6, ref __outOptionalParam7, ref __outOptionalParam8);
+				outOptionalParam3 = (bool)__outOptionalParam3;
+				outOptionalParam4 = (bool)__outOptionalParam4;
+				outOptionalParam5 = (bool)__outOptionalParam5;
+				outOptionalParam6 = (string)__outOptionalParam6;
+				outOptionalParam7 = (string)__outOptionalParam7;
+				outOptionalParam8 = (string)__outOptionalParam8;
+				return __result;
 			}
 			#endregion Invokes
 			#region Delegates
@@ -1626,7 +1626,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inOptionalParam3)
 			{
 				Argument[] args = new Argument[4];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1734,7 +1734,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<short> inParam4, FieldReadOnly<string> inParam5)
 			{
 				Argument[] args = new Argument[6];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1849,7 +1849,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inParam3, FieldReadOnly<short> inParam4, FieldReadOnly<short> inParam5, FieldReadOnly<string> inParam6)
 			{
 				Argument[] args = new Argument[7];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -1980,13 +1980,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public short Invoke(string inParam1, string inParam2, ref BatchDataObjCompositeData inoutParam3, short inOptionalParam4)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				FieldReadOnly<string> tmp2 = (FieldReadOnly<string>) inParam2;					 
-				BatchDataObjComposite tmp3 = (BatchDataObjComposite)inoutParam3;					 
-				FieldReadOnly<short> tmp4 = (FieldReadOnly<short>) inOptionalParam4;
-				short tmp5 = Invoke(tmp1, tmp2, ref tmp3, tmp4);
-				inoutParam3 = (BatchDataObjCompositeData)tmp3;
-				return tmp5;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				FieldReadOnly<string> __inParam2 = inParam2;					 
+				BatchDataObjComposite __inoutParam3 = (BatchDataObjComposite)inoutParam3;					 
+				FieldReadOnly<short> __inOptionalParam4 = inOptionalParam4;
+				short __result = Invoke(__inParam1, __inParam2, ref __inoutParam3, __inOptionalParam4);
+				inoutParam3 = (BatchDataObjCompositeData)__inoutParam3;
+				return __result;
 			}
 			#endregion Invokes
 			#region Delegates
@@ -2070,7 +2070,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inOptionalParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -2162,7 +2162,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inOptionalParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -2254,7 +2254,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inOptionalParam1)
 			{
 				Argument[] args = new Argument[2];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inOptionalParam1);				
 				WrappedScript.Invoke(args, InvokeOptions.DefaultAction);				
@@ -2345,7 +2345,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inParam1, FieldReadOnly<string> inParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -2457,7 +2457,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inOptionalParam3, ref Field<decimal> outOptionalParam4)
 			{
 				Argument[] args = new Argument[5];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -2479,13 +2479,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			/// </summary>
 			public bool Invoke(string inParam1, string inParam2, short inOptionalParam3, out decimal outOptionalParam4)
 			{
-				FieldReadOnly<string> tmp1 = (FieldReadOnly<string>) inParam1;					 
-				FieldReadOnly<string> tmp2 = (FieldReadOnly<string>) inParam2;					 
-				FieldReadOnly<short> tmp3 = (FieldReadOnly<short>) inOptionalParam3;					 
-				Field<decimal> tmp4 = (decimal) 0;
-				bool tmp5 = Invoke(tmp1, tmp2, tmp3, ref tmp4);
-				outOptionalParam4 = (decimal)tmp4;
-				return tmp5;
+				FieldReadOnly<string> __inParam1 = inParam1;					 
+				FieldReadOnly<string> __inParam2 = inParam2;					 
+				FieldReadOnly<short> __inOptionalParam3 = inOptionalParam3;					 
+				Field<decimal> __outOptionalParam4 = (decimal) 0;
+				bool __result = Invoke(__inParam1, __inParam2, __inOptionalParam3, ref __outOptionalParam4);
+				outOptionalParam4 = (decimal)__outOptionalParam4;
+				return __result;
 			}
 			#endregion Invokes
 			#region Delegates
@@ -2573,7 +2573,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inOptionalParam3)
 			{
 				Argument[] args = new Argument[4];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -2674,7 +2674,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<short> inOptionalParam4)
 			{
 				Argument[] args = new Argument[5];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -2765,7 +2765,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<short> inOptionalParam1)
 			{
 				Argument[] args = new Argument[2];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inOptionalParam1);				
 				WrappedScript.Invoke(args, InvokeOptions.DefaultAction);				
@@ -2856,7 +2856,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<short> inOptionalParam2)
 			{
 				Argument[] args = new Argument[3];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);				
@@ -2956,7 +2956,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<short> inOptionalParam3)
 			{
 				Argument[] args = new Argument[4];
-				Field<bool> result = (bool) false;				
+				Field<bool> result = false;				
 				args[0] = root.PrimitiveToArgument(result);				
 				args[1] = root.PrimitiveToArgument(inParam1);				
 				args[2] = root.PrimitiveToArgument(inParam2);				
@@ -2986,7 +2986,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    protected internal FormFunctions() { }
 			    
 			    /// <summary>
-			    /// Gets singlton instance of CheckbookExistsFunction
+			    /// Gets singleton instance of CheckbookExistsFunction
 			    /// </summary>
 			    [OriginalName("CheckbookExists")]
 			    public MeResourcesLibForm.CheckbookExistsFunction CheckbookExists
@@ -2995,7 +2995,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of FormExistsFunction
+			    /// Gets singleton instance of FormExistsFunction
 			    /// </summary>
 			    [OriginalName("FormExists")]
 			    public MeResourcesLibForm.FormExistsFunction FormExists
@@ -3004,7 +3004,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsAlternateFormFunction
+			    /// Gets singleton instance of IsAlternateFormFunction
 			    /// </summary>
 			    [OriginalName("IsAlternateForm")]
 			    public MeResourcesLibForm.IsAlternateFormFunction IsAlternateForm
@@ -3013,7 +3013,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsCheckbookActiveFunction
+			    /// Gets singleton instance of IsCheckbookActiveFunction
 			    /// </summary>
 			    [OriginalName("IsCheckbookActive")]
 			    public MeResourcesLibForm.IsCheckbookActiveFunction IsCheckbookActive
@@ -3022,7 +3022,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsFormOpenFunction
+			    /// Gets singleton instance of IsFormOpenFunction
 			    /// </summary>
 			    [OriginalName("IsFormOpen")]
 			    public MeResourcesLibForm.IsFormOpenFunction IsFormOpen
@@ -3031,7 +3031,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of CheckbookInfoFunction
+			    /// Gets singleton instance of CheckbookInfoFunction
 			    /// </summary>
 			    [OriginalName("CheckbookInfo")]
 			    public MeResourcesLibForm.CheckbookInfoFunction CheckbookInfo
@@ -3040,7 +3040,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsCheckbookEftSetupFunction
+			    /// Gets singleton instance of IsCheckbookEftSetupFunction
 			    /// </summary>
 			    [OriginalName("IsCheckbookEFTSetup")]
 			    public MeResourcesLibForm.IsCheckbookEftSetupFunction IsCheckbookEftSetup
@@ -3049,7 +3049,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of BatchExistsFunction
+			    /// Gets singleton instance of BatchExistsFunction
 			    /// </summary>
 			    [OriginalName("BatchExists")]
 			    public MeResourcesLibForm.BatchExistsFunction BatchExists
@@ -3058,7 +3058,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of CheckSecurityAlternateFunction
+			    /// Gets singleton instance of CheckSecurityAlternateFunction
 			    /// </summary>
 			    [OriginalName("CheckSecurityAlternate")]
 			    public MeResourcesLibForm.CheckSecurityAlternateFunction CheckSecurityAlternate
@@ -3067,7 +3067,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of CheckSecurityOriginalFunction
+			    /// Gets singleton instance of CheckSecurityOriginalFunction
 			    /// </summary>
 			    [OriginalName("CheckSecurityOriginal")]
 			    public MeResourcesLibForm.CheckSecurityOriginalFunction CheckSecurityOriginal
@@ -3076,7 +3076,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of GetBatchStatusFunction
+			    /// Gets singleton instance of GetBatchStatusFunction
 			    /// </summary>
 			    [OriginalName("GetBatchStatus")]
 			    public MeResourcesLibForm.GetBatchStatusFunction GetBatchStatus
@@ -3085,7 +3085,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsCheckbookCfgSetupFunction
+			    /// Gets singleton instance of IsCheckbookCfgSetupFunction
 			    /// </summary>
 			    [OriginalName("IsCheckbookCFGSetup")]
 			    public MeResourcesLibForm.IsCheckbookCfgSetupFunction IsCheckbookCfgSetup
@@ -3094,7 +3094,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsCheckbookMicrSetupFunction
+			    /// Gets singleton instance of IsCheckbookMicrSetupFunction
 			    /// </summary>
 			    [OriginalName("IsCheckbookMICRSetup")]
 			    public MeResourcesLibForm.IsCheckbookMicrSetupFunction IsCheckbookMicrSetup
@@ -3103,7 +3103,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsEmailSetupFunction
+			    /// Gets singleton instance of IsEmailSetupFunction
 			    /// </summary>
 			    [OriginalName("IsEmailSetup")]
 			    public MeResourcesLibForm.IsEmailSetupFunction IsEmailSetup
@@ -3112,7 +3112,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsOriginalFormFunction
+			    /// Gets singleton instance of IsOriginalFormFunction
 			    /// </summary>
 			    [OriginalName("IsOriginalForm")]
 			    public MeResourcesLibForm.IsOriginalFormFunction IsOriginalForm
@@ -3121,7 +3121,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of VerifyMaxCheckAmountFunction
+			    /// Gets singleton instance of VerifyMaxCheckAmountFunction
 			    /// </summary>
 			    [OriginalName("VerifyMaxCheckAmount")]
 			    public MeResourcesLibForm.VerifyMaxCheckAmountFunction VerifyMaxCheckAmount
@@ -3130,7 +3130,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsBatchBusyFunction
+			    /// Gets singleton instance of IsBatchBusyFunction
 			    /// </summary>
 			    [OriginalName("IsBatchBusy")]
 			    public MeResourcesLibForm.IsBatchBusyFunction IsBatchBusy
@@ -3139,7 +3139,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsCheckbookInUseFunction
+			    /// Gets singleton instance of IsCheckbookInUseFunction
 			    /// </summary>
 			    [OriginalName("IsCheckbookInUse")]
 			    public MeResourcesLibForm.IsCheckbookInUseFunction IsCheckbookInUse
@@ -3148,7 +3148,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsPurchasingRemittanceEnabledFunction
+			    /// Gets singleton instance of IsPurchasingRemittanceEnabledFunction
 			    /// </summary>
 			    [OriginalName("IsPurchasingRemittanceEnabled")]
 			    public MeResourcesLibForm.IsPurchasingRemittanceEnabledFunction IsPurchasingRemittanceEnabled
@@ -3157,7 +3157,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of IsVendorRemittanceEnabledFunction
+			    /// Gets singleton instance of IsVendorRemittanceEnabledFunction
 			    /// </summary>
 			    [OriginalName("IsVendorRemittanceEnabled")]
 			    public MeResourcesLibForm.IsVendorRemittanceEnabledFunction IsVendorRemittanceEnabled
@@ -3166,7 +3166,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 			    }
 
 			    /// <summary>
-			    /// Gets singlton instance of PrintSeparateRemittanceFunction
+			    /// Gets singleton instance of PrintSeparateRemittanceFunction
 			    /// </summary>
 			    [OriginalName("PrintSeparateRemittance")]
 			    public MeResourcesLibForm.PrintSeparateRemittanceFunction PrintSeparateRemittance
