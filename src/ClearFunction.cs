@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
                 // Slot 0 receives the return value, and slots 1 to 3 hold the three parameters,
                 // giving 4 slots.
                 Argument[] args = new Argument[4];
-                Microsoft.Dexterity.Bridge.Field<short> result = (Microsoft.Dexterity.Bridge.Field<short>)(short)0;
+                Microsoft.Dexterity.Bridge.Field<short> result = (short)0;
                 args[0] = root.PrimitiveToArgument(result);
                 args[1] = inoutParam1.ToArgument();
                 args[2] = root.PrimitiveToArgument<short>(inParam2);

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// Slot 0 is the return value, followed by inParam1 at slot 1 and inOptionalParam2
 				// at slot 2, so 2 + 1 = 3 slots. The result field starts as null until the script
 				// fills it.
-				Argument[] args = new Argument[3]; Field<string> result = (Field<string>)(string)null;
+				Argument[] args = new Argument[3]; Field<string> result = (string)null;
 				args[0] = root.PrimitiveToArgument(result);
 
 				args[1] = root.PrimitiveToArgument(inParam1);
@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// This function takes no parameters, so the only slot is the return value at index
 				// 0. The result defaults to false if the script never sets it.
-				Argument[] args = new Argument[1]; Field<bool> result = (Field<bool>)false;
+				Argument[] args = new Argument[1]; Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 				WrappedScript.Invoke(args);
 
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// Slot 0 is the return value, slot 1 the table and slot 2 the message mode, giving
 				// 2 + 1 = 3 slots.
-				Argument[] args = new Argument[3]; Field<bool> result = (Field<bool>)false;
+				Argument[] args = new Argument[3]; Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 
 				// Tables are passed by reference through ToArgument rather than
@@ -683,7 +683,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// Four string and short inputs plus the return slot give 4 + 1 = 5 arguments. The
 				// result starts at 0, which the documented codes read as success. A script that
 				// never sets it would therefore look successful.
-				Argument[] args = new Argument[5]; Field<short> result = (Field<short>)(short)0;
+				Argument[] args = new Argument[5]; Field<short> result = (short)0;
 				args[0] = root.PrimitiveToArgument(result);
 
 				args[1] = root.PrimitiveToArgument(inParam1);
@@ -875,7 +875,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// The batch ID, the void filter flag and the credit-card filter string take slots
 				// 1 to 3 after the return slot, giving 3 + 1 = 4.
-				Argument[] args = new Argument[4]; Field<bool> result = (Field<bool>)false;
+				Argument[] args = new Argument[4]; Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 
 				args[1] = root.PrimitiveToArgument(inParam1);
@@ -1061,7 +1061,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, ref Field<string> outOptionalParam3)
 			{
 				//Declare return value and call the Dexterity function
-				Argument[] args = new Argument[4]; Field<bool> result = (Field<bool>)false;
+				Argument[] args = new Argument[4]; Field<bool> result = false;
 				// Slot 0 always carries the return value, and script parameters start at slot 1.
 				// The args length is therefore the parameter count plus one: here 3 + 1 = 4.
 				args[0] = root.PrimitiveToArgument(result);
@@ -1111,7 +1111,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// who ignores it still sees a non-null string if the script leaves it alone.
 				FieldReadOnly<string> inParam1Local = inParam1;
 				FieldReadOnly<string> inParam2Local = inParam2;
-				Field<string> outOptionalParam3Local = (Field<string>)string.Empty;
+				Field<string> outOptionalParam3Local = string.Empty;
 				bool result = Invoke(inParam1Local, inParam2Local, ref outOptionalParam3Local);
 				// The out value is read only after the inner Invoke has copied the script's output
 				// back into the local field.
@@ -1302,7 +1302,7 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// The return slot is followed by the report option code and the report path,
 				// giving 2 + 1 = 3 slots. The result defaults to false if the script leaves it
 				// unset.
-				Argument[] args = new Argument[3]; Field<bool> result = (Field<bool>)false;
+				Argument[] args = new Argument[3]; Field<bool> result = false;
 				args[0] = root.PrimitiveToArgument(result);
 
 				// The option code should be one of the RM values 1 through 6 documented above. The

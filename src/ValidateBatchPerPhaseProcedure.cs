@@ -147,10 +147,10 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			, [InAttribute()] [OutAttribute()] ref Int16 inoutParam4
 			)
 		{
-			FieldReadOnly<Int16> inParam1Field = (FieldReadOnly<Int16>)inParam1;
+			FieldReadOnly<Int16> inParam1Field = inParam1;
 			MppCompanyBatchesShadowTable inoutParam2Table = inoutParam2;
 			MppCompanyBatchesTable inoutParam3Table = inoutParam3;
-			Field<Int16> inoutParam4Field = (Field<Int16>)inoutParam4;
+			Field<Int16> inoutParam4Field = inoutParam4;
 			Invoke(inParam1Field, inoutParam2Table, inoutParam3Table, ref inoutParam4Field);
 			// The value is read after the call, so the caller sees any change made by the script
 			// or by handlers.
