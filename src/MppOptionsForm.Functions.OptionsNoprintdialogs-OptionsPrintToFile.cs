@@ -32,14 +32,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public string Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inOptionalParam2)
       {
         Argument[] args = new Argument[3];
-        Field<string> result_ = default(string);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<string> result = default(string);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         args[2] = root.PrimitiveToArgument(inOptionalParam2);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (string)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (string)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -128,16 +128,16 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public bool Invoke(FieldReadOnly<string> inParam1, FieldReadOnly<string> inParam2, FieldReadOnly<string> inParam3, FieldReadOnly<string> inParam4)
       {
         Argument[] args = new Argument[5];
-        Field<bool> result_ = default(bool);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<bool> result = default(bool);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         args[2] = root.PrimitiveToArgument(inParam2);
         args[3] = root.PrimitiveToArgument(inParam3);
         args[4] = root.PrimitiveToArgument(inParam4);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (bool)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (bool)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -240,13 +240,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public bool Invoke(FieldReadOnly<string> inParam1)
       {
         Argument[] args = new Argument[2];
-        Field<bool> result_ = default(bool);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<bool> result = default(bool);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (bool)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (bool)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -328,13 +328,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public string Invoke(FieldReadOnly<string> inParam1)
       {
         Argument[] args = new Argument[2];
-        Field<string> result_ = default(string);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<string> result = default(string);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (string)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (string)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -416,13 +416,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public bool Invoke(FieldReadOnly<string> inParam1)
       {
         Argument[] args = new Argument[2];
-        Field<bool> result_ = default(bool);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<bool> result = default(bool);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (bool)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (bool)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -504,13 +504,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public bool Invoke(FieldReadOnly<string> inParam1)
       {
         Argument[] args = new Argument[2];
-        Field<bool> result_ = default(bool);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<bool> result = default(bool);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (bool)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (bool)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs
@@ -592,13 +592,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
       public bool Invoke(FieldReadOnly<string> inParam1)
       {
         Argument[] args = new Argument[2];
-        Field<bool> result_ = default(bool);
-        args[0] = root.PrimitiveToArgument(result_);
+        Field<bool> result = default(bool);
+        args[0] = root.PrimitiveToArgument(result);
         args[1] = root.PrimitiveToArgument(inParam1);
         WrappedScript.Invoke(args);
-        if (!result_.IsAnchored)
-          result_.Value = (bool)args[0].Value;
-        return result_;
+        if (!result.IsAnchored)
+          result.Value = (bool)args[0].Value;
+        return result;
       }
 
       public class InvokeEventArgs : FunctionEventArgs

@@ -106,19 +106,19 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				var args = new Argument[2];
 				// The return field starts as null and only gets a value from the script call
 				// below.
-				var returnValue0 = (Field<System.String>)(System.String)null;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.String>)(System.String)null;
+				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				// The script fills args[0] with its return value, so the return slot has to be
 				// built first and placed ahead of the parameters.
 				this.WrappedScript.Invoke(args);
 				// If the return field is anchored, the script has already written to it directly.
 				// Otherwise the result has to be copied back out of the argument slot.
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (string)args[0].Value;
+					result.Value = (string)args[0].Value;
 				}
-				return (string)returnValue0;
+				return (string)result;
 			}
 		}
 		/// <summary>
@@ -209,15 +209,15 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				var args = new Argument[2];
 				// The return field starts at 0 until the script sets it.
-				var returnValue0 = (Field<System.Int16>)0;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.Int16>)0;
+				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (Int16)args[0].Value;
+					result.Value = (Int16)args[0].Value;
 				}
-				return (Int16)returnValue0;
+				return (Int16)result;
 			}
 		}
 		/// <summary>
@@ -316,18 +316,18 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// Slot 0 holds the return value, slot 1 the table and slot 2 the Int16.
 				var args = new Argument[3];
-				var returnValue0 = (Field<System.Boolean>)false;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.Boolean>)false;
+				args[0] = root.PrimitiveToArgument(result);
 				// The table is passed as a reference argument, so changes the script makes to it
 				// are seen through the caller's table.
 				args[1] = inoutParam1.ToArgument();
 				args[2] = root.PrimitiveToArgument(inParam2);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (Boolean)args[0].Value;
+					result.Value = (Boolean)args[0].Value;
 				}
-				return (Boolean)returnValue0;
+				return (Boolean)result;
 			}
 		}
 		/// <summary>
@@ -425,16 +425,16 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			public System.Boolean Invoke(MppCompanyBatchesTable inoutParam1, FieldReadOnly<System.Int16> inParam2)
 			{
 				var args = new Argument[3];
-				var returnValue0 = (Field<System.Boolean>)false;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.Boolean>)false;
+				args[0] = root.PrimitiveToArgument(result);
 				args[1] = inoutParam1.ToArgument();
 				args[2] = root.PrimitiveToArgument(inParam2);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (Boolean)args[0].Value;
+					result.Value = (Boolean)args[0].Value;
 				}
-				return (Boolean)returnValue0;
+				return (Boolean)result;
 			}
 		}
 		/// <summary>
@@ -521,14 +521,14 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 			{
 				// The array holds only the return slot.
 				var args = new Argument[1];
-				var returnValue0 = (Field<System.Boolean>)false;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.Boolean>)false;
+				args[0] = root.PrimitiveToArgument(result);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (Boolean)args[0].Value;
+					result.Value = (Boolean)args[0].Value;
 				}
-				return (Boolean)returnValue0;
+				return (Boolean)result;
 			}
 		}
 		/// <summary>
@@ -627,16 +627,16 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// Slot 0 holds the return value and slots 1 and 2 hold the two strings, in the
 				// same order as the parameters.
 				var args = new Argument[3];
-				var returnValue0 = (Field<System.String>)(System.String)null;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.String>)(System.String)null;
+				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = root.PrimitiveToArgument(inOptionalParam2);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (string)args[0].Value;
+					result.Value = (string)args[0].Value;
 				}
-				return (string)returnValue0;
+				return (string)result;
 			}
 		}
 		/// <summary>
@@ -745,17 +745,17 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
 				// script's parameter order.
 				var args = new Argument[4];
 				// The return field starts at 0 until the script sets it.
-				var returnValue0 = (Field<System.Int32>)0;
-				args[0] = root.PrimitiveToArgument(returnValue0);
+				var result = (Field<System.Int32>)0;
+				args[0] = root.PrimitiveToArgument(result);
 				args[1] = root.PrimitiveToArgument(inParam1);
 				args[2] = inoutParam2.ToArgument();
 				args[3] = root.PrimitiveToArgument(inOptionalParam3);
 				this.WrappedScript.Invoke(args);
-				if (!returnValue0.IsAnchored)
+				if (!result.IsAnchored)
 				{
-					returnValue0.Value = (Int32)args[0].Value;
+					result.Value = (Int32)args[0].Value;
 				}
-				return (Int32)returnValue0;
+				return (Int32)result;
 			}
 		}
 		public partial class IsUserLoggedInFunction : FunctionBase

@@ -459,20 +459,20 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary {
 
 				// Only an unanchored field gets the procedure's returned value copied into it
 				// here. Anchored fields are not assigned by this method.
-				if (!outParam2.IsAnchored) ((FieldReadWrite<System.Int16>)outParam2).Value = (System.Int16)((System.Int16)procArgs[1].Value);
+				if (!outParam2.IsAnchored) outParam2.Value = (System.Int16)procArgs[1].Value;
 
 			}
 			/// <summary>
 			/// This overload wraps a plain string and Int16 as fields, so a caller needn't build
 			/// them.
 			/// </summary>
-			public void Invoke(System.String inParam1, out System.Int16 outParam2 ) { FieldReadOnly<string> var0 = (FieldReadOnly<string>)inParam1;
-// The 0 only seeds the slot. The caller receives whatever var1 holds after the ref call below.
-Field<System.Int16> var1 = (Field<System.Int16>)(System.Int16)0;
-Invoke(var0, ref var1);
-// This reads var1 after the call, so it sees the value written back by the ref overload, not the
+			public void Invoke(System.String inParam1, out System.Int16 outParam2 ) { FieldReadOnly<string> __inParam1 = inParam1;
+// The 0 only seeds the slot. The caller receives whatever __outParam2 holds after the ref call below.
+Field<System.Int16> __outParam2 = (System.Int16)0;
+Invoke(__inParam1, ref __outParam2);
+// This reads __outParam2 after the call, so it sees the value written back by the ref overload, not the
 // seeded 0.
-outParam2 = (System.Int16)var1;
+outParam2 = (System.Int16)__outParam2;
  }
 
 			public partial class InvokeEventArgs : ProcedureEventArgs {
@@ -550,7 +550,7 @@ outParam2 = (System.Int16)var1;
 
 				// The flag is in-out. Only an unanchored field gets the procedure's result copied
 				// back, the same rule as in SetBatchActivity.
-				if (!inoutParam1.IsAnchored) ((FieldReadWrite<bool>)inoutParam1).Value = (bool)((bool)procArgs[0].Value);
+				if (!inoutParam1.IsAnchored) inoutParam1.Value = (bool)procArgs[0].Value;
 
 			}
 

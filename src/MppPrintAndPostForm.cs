@@ -288,13 +288,13 @@ namespace Microsoft.Dexterity.Applications.MultiBatchManagementDictionary
                 // Plain values are wrapped in temporary bridge fields so this overload can reuse
                 // the field-based Invoke; these wrappers are never anchored, so the copy-back
                 // branch always runs for them.
-                Microsoft.Dexterity.Bridge.FieldReadOnly<short> inParam1Volatile = inParam1;
-                Microsoft.Dexterity.Bridge.Field<bool> inoutParam2Volatile = inoutParam2;
-                this.Invoke(inParam1Volatile, ref inoutParam2Volatile);
+                Microsoft.Dexterity.Bridge.FieldReadOnly<short> __inParam1 = inParam1;
+                Microsoft.Dexterity.Bridge.Field<bool> __inoutParam2 = inoutParam2;
+                this.Invoke(__inParam1, ref __inoutParam2);
                 // Copying back is what makes this overload behave as a ref parameter: without it
                 // the caller would keep its original bool even though the script changed the
                 // wrapper field.
-                inoutParam2 = ((bool)(inoutParam2Volatile));
+                inoutParam2 = ((bool)(__inoutParam2));
             } // Invoke
             
             public
